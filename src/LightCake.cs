@@ -22,7 +22,7 @@ public class LightCake : MonoBehaviour
 		{
 			// Wraps the index to 0 once it reaches the list length, so the cycle repeats; this
 			// also covers the list having shrunk since the last frame.
-			if(BatchNr >= CookieBatch.Count || BatchNr == CookieBatch.Count)
+			if(BatchNr >= CookieBatch.Count)
 			{ BatchNr = 0;}
 				transform.GetComponent<Light>().cookie = null;
 			transform.GetComponent<Light>().cookie = CookieBatch[BatchNr];
